@@ -42,7 +42,6 @@ namespace ActivacionesFieldWallTool {
             return base.Channel.GetArchivoLicencias(request);
         }
         
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool GetArchivoLicencias(string keyId, ref string archivoLicencias) {
             GetArchivoLicenciasRequest inValue = new GetArchivoLicenciasRequest();
             inValue.keyId = keyId;
@@ -63,7 +62,6 @@ namespace ActivacionesFieldWallTool {
             return base.Channel.SolicitaDemoAsync(keyId, programa, comentario, usuario, contraseñaCifradaBase64);
         }
         
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool SolicitaPermisoAdministrador(string keyId, string contraseñaCifradaBase64, string motivo) {
             return base.Channel.SolicitaPermisoAdministrador(keyId, contraseñaCifradaBase64, motivo);
         }
